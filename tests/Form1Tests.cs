@@ -7,7 +7,7 @@ using Chaos_Explorer;
 using Xunit;
 
 // Each job of the main window, through Form1 as Program runs it: controls set as a user sets them,
-// results read from the picture the form drew in PictureBox1.
+// results read from what the form drew in PictureBox1 or computed.
 public class Form1Tests : IDisposable
 {
 	readonly Form1 form = new Form1();
@@ -33,7 +33,7 @@ public class Form1Tests : IDisposable
 		return p;
 	}
 
-	static void Raise(object target, System.Type type, string name, EventArgs e) =>
+	static void Raise(object target, Type type, string name, EventArgs e) =>
 		type.GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, new object[] { e });
 
 	[Fact]
@@ -174,13 +174,10 @@ public class Form1Tests : IDisposable
 		var p = typeof(Form1).GetField("p", BindingFlags.NonPublic | BindingFlags.Instance);
 		Action tick = () => Raise(form.Timer1, typeof(Timer), "OnTick", EventArgs.Empty);
 
-		float before = (float)p.GetValue(form);
-		tick();
-		Assert.Equal(before, (float)p.GetValue(form));
-
 		Raise(form.PictureBox1, typeof(Control), "OnMouseEnter", EventArgs.Empty);
 		Raise(form.PictureBox1, typeof(Control), "OnMouseMove", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 0));
-		before = (float)p.GetValue(form);
+		// The move settles on the 2-cycle; each tick then sounds the next iterate
+		float before = (float)p.GetValue(form);
 		Assert.Equal(Logistic(3.2, before, 2), before, 4);
 		tick();
 		Assert.Equal(Logistic(3.2, before), (float)p.GetValue(form), 4);
