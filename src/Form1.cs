@@ -323,6 +323,7 @@ namespace Chaos_Explorer
 			System.Drawing.Graphics g;
 			g = System.Drawing.Graphics.FromImage(BitMap1);
 			g.Clear(bcol);
+			g.Dispose();
 		}
 
 		// plot a point on the display -- the origin has been displaced into a specific pixel
@@ -346,6 +347,7 @@ namespace Chaos_Explorer
 			g.TranslateTransform(OrgX, OrgY);
 			g.ScaleTransform(1, -1);
 			g.DrawLine(p, ox, oy, x, y);
+			g.Dispose();
 			ox = x;
 			oy = y;
 		}

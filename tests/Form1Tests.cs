@@ -72,6 +72,13 @@ public class Form1Tests : IDisposable
 			Assert.True(Line(20, 0.1, Color.Red));
 			Assert.True(Line(600, 1 - 1 / 2.8, Color.Blue));
 		}
+		// Each replot lets go of what it drew with: a hundred more keep memory where it was
+		var process = System.Diagnostics.Process.GetCurrentProcess();
+		long before = process.WorkingSet64;
+		for (int i = 0; i < 100; i++)
+			form.NumericUpDown1.Value = i % 2 == 0 ? 2.9m : 2.8m;
+		process.Refresh();
+		Assert.True(process.WorkingSet64 - before < 10_000_000, $"{process.WorkingSet64 - before} bytes more");
 	}
 
 	[Fact]
