@@ -94,8 +94,7 @@ namespace Chaos_Explorer
 				p = System.Convert.ToSingle(NumericUpDown4.Value);
 
 				int i = 1;
-				int tempForEndVar = 200;
-				while (i <= tempForEndVar)
+				while (i <= 200)
 				{
 					p = Iterate(A, p, 1);
 					i = checked(i + 1);
@@ -142,16 +141,14 @@ namespace Chaos_Explorer
 				p = System.Convert.ToSingle(NumericUpDown4.Value);
 				// Iterate() to converge toward solution - motion toward attractor
 				int j = 1;
-				int tempForEndVar = 200;
-				while (j <= tempForEndVar)
+				while (j <= 200)
 				{
 					p = Iterate(A, p, 1);
 					j = checked(j + 1);
 				}
 				// Iterate() to converge toward solution - median lands on attractor set
 				int k = 1;
-				int tempForEndVar2 = 200;
-				while (k <= tempForEndVar2)
+				while (k <= 200)
 				{
 					p = Iterate(A, p, 1);
 					PlotBackgroundPoint(x, checked((int)System.Math.Round((float)(480f * p))), fcol);
@@ -384,13 +381,11 @@ namespace Chaos_Explorer
 			// Change the main value so it is easier to explore the Chaos Diagram
 			if ((NumericUpDown2.Value > 0) & Conversions.ToDouble(NumericUpDown1.Value) <= 3.98d)
 			{
-				var withBlock = NumericUpDown1;
-				withBlock.Value = (decimal)(Conversions.ToDouble(withBlock.Value) + 0.01d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) + 0.01d);
 			}
 			if ((NumericUpDown2.Value < 0) & Conversions.ToDouble(NumericUpDown1.Value) >= 0.01d)
 			{
-				var withBlock1 = NumericUpDown1;
-				withBlock1.Value = (decimal)(Conversions.ToDouble(withBlock1.Value) - 0.01d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) - 0.01d);
 			}
 			NumericUpDown2.Value = 0;
 		}
@@ -400,13 +395,11 @@ namespace Chaos_Explorer
 			// Change the main value so it is easier to explore the Chaos Diagram
 			if ((NumericUpDown3.Value > 0) & Conversions.ToDouble(NumericUpDown1.Value) <= 3.998d)
 			{
-				var withBlock = NumericUpDown1;
-				withBlock.Value = (decimal)(Conversions.ToDouble(withBlock.Value) + 0.001d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) + 0.001d);
 			}
 			if ((NumericUpDown3.Value < 0) & Conversions.ToDouble(NumericUpDown1.Value) >= 0.001d)
 			{
-				var withBlock1 = NumericUpDown1;
-				withBlock1.Value = (decimal)(Conversions.ToDouble(withBlock1.Value) - 0.001d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) - 0.001d);
 			}
 			NumericUpDown3.Value = 0;
 		}
@@ -416,13 +409,11 @@ namespace Chaos_Explorer
 			// Change the main value so it is easier to explore the Chaos Diagram
 			if ((NumericUpDown5.Value > 0) & Conversions.ToDouble(NumericUpDown1.Value) <= 3.9998d)
 			{
-				var withBlock = NumericUpDown1;
-				withBlock.Value = (decimal)(Conversions.ToDouble(withBlock.Value) + 0.0001d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) + 0.0001d);
 			}
 			if ((NumericUpDown5.Value < 0) & Conversions.ToDouble(NumericUpDown1.Value) >= 0.0001d)
 			{
-				var withBlock1 = NumericUpDown1;
-				withBlock1.Value = (decimal)(Conversions.ToDouble(withBlock1.Value) - 0.0001d);
+				NumericUpDown1.Value = (decimal)(Conversions.ToDouble(NumericUpDown1.Value) - 0.0001d);
 			}
 			NumericUpDown5.Value = 0;
 		}
