@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -351,7 +350,7 @@ namespace Chaos_Explorer
 
 		private void RadioButton1_CheckedChanged(object sender, EventArgs e)
 		{
-			mode = (int)Math.Round(Conversions.ToDouble(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[] {}, null, null, null)))));
+			mode = (int)Math.Round(Conversion.Val(((System.Windows.Forms.RadioButton)sender).Tag));
 			RePlot();
 		}
 
@@ -425,7 +424,7 @@ namespace Chaos_Explorer
 
 		private void RadioButton6_CheckedChanged(object sender, EventArgs e)
 		{
-			equation = (int)Math.Round(Conversions.ToDouble(Conversion.Val(RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(sender, null, "tag", new object[] {}, null, null, null)))));
+			equation = (int)Math.Round(Conversion.Val(((System.Windows.Forms.RadioButton)sender).Tag));
 			RePlot();
 		}
 
@@ -448,9 +447,9 @@ namespace Chaos_Explorer
 		{
 			// return a value contained within the range b to c
 			if (Operators.ConditionalCompareObjectLess(a, b, false))
-				a = RuntimeHelpers.GetObjectValue(b);
+				a = b;
 			if (Operators.ConditionalCompareObjectGreater(a, c, false))
-				a = RuntimeHelpers.GetObjectValue(c);
+				a = c;
 			return a;
 		}
 
