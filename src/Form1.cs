@@ -63,8 +63,8 @@ namespace Chaos_Explorer
 			RadioButton1.Checked = true;
 			RadioButton6.Checked = true;
 
-			NumericUpDown1.Value = (decimal)2.8D;
-			NumericUpDown4.Value = (decimal)0.1D;
+			NumericUpDown1.Value = 2.8m;
+			NumericUpDown4.Value = 0.1m;
 		}
 
 		private void PictureBox1_MouseEnter(object sender, EventArgs e)
@@ -150,7 +150,7 @@ namespace Chaos_Explorer
 				while (k <= 200)
 				{
 					p = Iterate(A, p, 1);
-					PlotBackgroundPoint(x, checked((int)System.Math.Round((float)(480f * p))), fcol);
+					PlotBackgroundPoint(x, checked((int)System.Math.Round(480f * p)), fcol);
 					k = checked(k + 1);
 				}
 				x = checked(x + 1);
@@ -173,19 +173,19 @@ namespace Chaos_Explorer
 			{
 				p = (float)(x / 480d);
 				p = Iterate(A, p, order);
-				PlotBackgroundLine(Pen1, x, checked((int)System.Math.Round((float)(480f * p))));
+				PlotBackgroundLine(Pen1, x, checked((int)System.Math.Round(480f * p)));
 				x = checked(x + 4);
 			}
 			// Converge toward solution along connected lines
 			p = System.Convert.ToSingle(NumericUpDown4.Value);
 			ox = 0;
-			oy = checked((int)System.Math.Round((float)(480f * p)));
+			oy = checked((int)System.Math.Round(480f * p));
 			int i = 1;
 			while (i <= 100)
 			{
 				PlotBackgroundLine(Pen2, oy, oy);
 				p = Iterate(A, p, order);
-				PlotBackgroundLine(Pen2, ox, checked((int)System.Math.Round((float)(480f * p))));
+				PlotBackgroundLine(Pen2, ox, checked((int)System.Math.Round(480f * p)));
 				i = checked(i + 1);
 			}
 			// Jump into chaos after convergence to fixed solution
@@ -194,7 +194,7 @@ namespace Chaos_Explorer
 			{
 				p = Iterate(A, p, 1);
 				ox = 540;
-				oy = checked((int)System.Math.Round((float)(480f * p)));
+				oy = checked((int)System.Math.Round(480f * p));
 				PlotBackgroundLine(Pen1, 640, oy);
 				j = checked(j + 1);
 			}
@@ -282,16 +282,16 @@ namespace Chaos_Explorer
 				return -1.5707963267948966;
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectGreater(y, 0, false), Operators.CompareObjectGreater(x, 0, false)), false))
 				// Quadrant II
-				return Math.Atan((double)Conversions.ToDouble((Operators.DivideObject(y, x))));
+				return Math.Atan(Conversions.ToDouble(Operators.DivideObject(y, x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectGreater(y, 0, false), Operators.CompareObjectLess(x, 0, false)), false))
 				// Quadrant III
-				return 3.141592653589793 - Math.Atan((double)(Conversions.ToDouble((Operators.DivideObject(Operators.NegateObject(y), x)))));
+				return 3.141592653589793 - Math.Atan(Conversions.ToDouble(Operators.DivideObject(Operators.NegateObject(y), x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectLess(y, 0, false), Operators.CompareObjectLess(x, 0, false)), false))
 				// Quadrant IV
-				return -3.141592653589793 + Math.Atan((double)(Conversions.ToDouble((Operators.DivideObject(y, x)))));
+				return -3.141592653589793 + Math.Atan(Conversions.ToDouble(Operators.DivideObject(y, x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectLess(y, 0, false), Operators.CompareObjectGreater(x, 0, false)), false))
 				// Quadrant III
-				return -Math.Atan((double)(Conversions.ToDouble((Operators.DivideObject(Operators.NegateObject(y), x)))));
+				return -Math.Atan(Conversions.ToDouble(Operators.DivideObject(Operators.NegateObject(y), x)));
 			else
 				return 0;
 		}
@@ -439,7 +439,7 @@ namespace Chaos_Explorer
 				xlocation = Conversions.ToInteger(Limit(xlocation, 0, 640));
 				A = (float)(4d - (4f - NumericLower) * (1d - xlocation / 640d));
 				p = Iterate(A, p, 1);
-				System.Console.Beep((int)Math.Round((float)(400f * (p + 1f))), 100);
+				System.Console.Beep((int)Math.Round(400f * (p + 1f)), 100);
 			}
 		}
 
