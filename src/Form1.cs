@@ -276,19 +276,19 @@ namespace Chaos_Explorer
 
 			if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectGreater(y, 0, false), Operators.CompareObjectEqual(x, 0, false)), false))
 				// Quadrant I
-				return 1.5707963267948966;
+				return Math.PI / 2;
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectLess(y, 0, false), Operators.CompareObjectEqual(x, 0, false)), false))
 				// Quadrant IV
-				return -1.5707963267948966;
+				return -Math.PI / 2;
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectGreater(y, 0, false), Operators.CompareObjectGreater(x, 0, false)), false))
 				// Quadrant II
 				return Math.Atan(Conversions.ToDouble(Operators.DivideObject(y, x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectGreater(y, 0, false), Operators.CompareObjectLess(x, 0, false)), false))
 				// Quadrant III
-				return 3.141592653589793 - Math.Atan(Conversions.ToDouble(Operators.DivideObject(Operators.NegateObject(y), x)));
+				return Math.PI - Math.Atan(Conversions.ToDouble(Operators.DivideObject(Operators.NegateObject(y), x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectLess(y, 0, false), Operators.CompareObjectLess(x, 0, false)), false))
 				// Quadrant IV
-				return -3.141592653589793 + Math.Atan(Conversions.ToDouble(Operators.DivideObject(y, x)));
+				return -Math.PI + Math.Atan(Conversions.ToDouble(Operators.DivideObject(y, x)));
 			else if (Operators.ConditionalCompareObjectEqual(conditionLHS, Operators.AndObject(Operators.CompareObjectLess(y, 0, false), Operators.CompareObjectGreater(x, 0, false)), false))
 				// Quadrant III
 				return -Math.Atan(Conversions.ToDouble(Operators.DivideObject(Operators.NegateObject(y), x)));
