@@ -6,7 +6,7 @@ using System.Windows.Forms;
 using Chaos_Explorer;
 using Xunit;
 
-// Each job of the main window, through Form1 as Program runs it: controls set as a user sets them,
+// What the main window does, through Form1 as Program runs it: controls set as a user sets them,
 // results read from what the form drew in PictureBox1 or computed.
 public class Form1Tests : IDisposable
 {
